@@ -82,6 +82,23 @@ namespace GALREVAN.SLibrary.ExtendBusiness.Models.SoTheoDoiBaoTapChi
         public List<HitsItem> hits { get; set; }
     }
 
+    /// <summary>
+    /// One hit of the search response, with the stored document under _source.
+    /// </summary>
+    public class HitsItem
+    {
+        public string _index { get; set; }
+
+        public string _id { get; set; }
+
+        /// <summary>
+        /// Typed as object like max_score, since the score may arrive as null or as a number.
+        /// </summary>
+        public object _score { get; set; }
+
+        public Source _source { get; set; }
+    }
+
     public class Metadata
     {
         public string mangonngu { get; set; }
